@@ -38,9 +38,9 @@ namespace ArmoryReader3
                 // Rows are stacked by index with no gap, e.g. with rows 20 high the third row sits
                 // at top 40.
                 sp.Top = i * sp.Height;
-                // Height is reset on each pass, so the last pass leaves room for all rows; an
-                // empty list leaves the designer height.
-                this.Height = (i + 1) * sp.Height;
+                // Client height is reset on each pass, so the last pass leaves room for all rows;
+                // an empty list leaves the designer client height.
+                this.ClientSize = new System.Drawing.Size(this.ClientSize.Width, (i + 1) * sp.Height);
                 Controls.Add(sp);
 
             }
