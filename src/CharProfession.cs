@@ -23,7 +23,6 @@ namespace ArmoryReader3
 
         public int Skill
         {
-            get { return int.Parse(this.lblSkill.Text); }
             set { this.lblSkill.Text = value.ToString(); }
         }
 
